@@ -593,7 +593,15 @@ namespace Renlera.AAMS.Ctrl
 
         public void ViewRefBill( BaseUserControl p_baseContorl,Form dlg)
         {
-           
+            DataGrid grid = new DataGrid();
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.CaptionText = "参考价计算所用库存";
+            grid.DataSource = ((AAMSTaxUI)p_baseContorl).dataTableRefBill;
+            dlg.Text = "参考价来源";
+            dlg.ClientSize = new System.Drawing.Size(760, 240);
+            dlg.StartPosition = FormStartPosition.CenterParent;
+            dlg.Controls.Add(grid);
         }
 
         public string caculateRef_value(string ems_no, string rec_id, string code_t_s, string g_qty, string part_no, ref DataTable refBill)

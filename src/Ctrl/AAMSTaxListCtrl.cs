@@ -5,10 +5,8 @@ using Renlera.AAMS;
 using Renlera.AAMS.ClnComm;
 using Renlera.AAMS.Entity;
 using Renlera.AAMS.UI;
-using Renlera.Common.CodeList;
 using Renlera.Common;
 using Renlera.Common.SmartControl;
-using Renlera.MDEP;
 using Renlera.Framework;
 using Renlera.MComm;
 
