@@ -100,7 +100,7 @@ namespace Renlera.MComm
     {
         private static DataTable rules;
 
-        /// <summary>{field, message} of the first broken rule, or {"", ""}. Mode "T" checks the whole row.</summary>
+        /// <summary>{field, message} of the first broken rule of the set, or {"", ""}; the callers pass mode "T".</summary>
         public static string[] validData(string ruleSet, DataTable data, string mode)
         {
             if (rules == null)
