@@ -146,7 +146,6 @@ namespace Renlera.Common.SmartControl
                 string choice = item;
                 menu.MenuItems.Add(choice, delegate { Text = choice; });
             }
-            menu.MenuItems.Add("", delegate { Text = ""; });
             menu.Show(this, new Point(0, Height));
         }
     }
