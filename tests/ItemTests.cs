@@ -96,12 +96,15 @@ public class ItemTests : TaxWindow
         Assert.Equal("P1002;P1003;", Column(tax.dataTableListBeforeMerger, "Part_no"));
         Assert.Equal("1;2;", Column(tax.dataTableListBeforeMerger, "List_g_no"));
 
+        Click(tax.toolBarButtonDel);
+        Assert.Equal(new[] { "删除错误" }, messages);
+        Assert.Equal("P1002;P1003;", Column(tax.dataTableListBeforeMerger, "Part_no"));
+
         Renlera.AAMS.ClnComm.AAMSAccessRemote.DataFile = dataFile;
         tax.Init(seq, "1", "PRE");
         Assert.Equal("P1002;P1003;", Column(tax.dataTableListBeforeMerger, "Part_no"));
         Assert.Equal("1;2;", Column(tax.dataTableListBeforeMerger, "List_g_no"));
         Assert.Equal("12;4;", Column(tax.dataTableListBeforeMerger, "G_qty"));
-        Assert.Empty(messages);
     }
 
     [Fact]

@@ -285,6 +285,7 @@ namespace Renlera.AAMS.Ctrl
 
             TaxAllListEntity allListEntity = new TaxAllListEntity();
             allListEntity.beforeMergeEntity=newEntity;
+            //portxml文件修改操作
             AAMSAccessRemote.SaveData(42,allListEntity);
 
 
@@ -297,8 +298,6 @@ namespace Renlera.AAMS.Ctrl
             tempRow["Origin_country"] = newEntity.Origin_country;
             tempRow["Item_no"] = newEntity.Item_no;
             tempRow["Note"] = newEntity.Note;
-            //portxml文件修改操作
-            AAMSAccessRemote.SaveData(42,allListEntity);
 
             return new object[]{true,beforeMergeDataTable};
         }
@@ -313,8 +312,12 @@ namespace Renlera.AAMS.Ctrl
         public object[] delMerge(DataTable beforeMergeDataTable,DataTable afterMergeDataTable,TaxListEntity newEntity)
         {
             string filterString="List_g_no="+newEntity.List_g_no;
-            // The row to delete is found by item number, and the first match is taken.
-            DataRow tempRow=beforeMergeDataTable.Select(filterString)[0];
+            // The row to delete is found by item number, and the first match is taken; with none
+            // the delete fails.
+            DataRow[] found=beforeMergeDataTable.Select(filterString);
+            if(found.Length==0)
+                return new object[]{false,beforeMergeDataTable};
+            DataRow tempRow=found[0];
             //portxml文件删除
             TaxAllListEntity allListEntity = new TaxAllListEntity();
             allListEntity.beforeMergeEntity=newEntity;

@@ -201,7 +201,7 @@ namespace Renlera.AAMS.UI
 				NewList();
 			else if (e.Button == toolBarButtonMod)
 				Init(aamsTaxHdUI.textBoxSEQ_NO.Text, "2", m_table_type);
-			else if (e.Button == toolBarButtonDel && beforeMergerSelectEntity != null)
+			else if (e.Button == toolBarButtonDel)
 				listCtrl.DelData(42, this);
 			else if (e.Button == toolBarButtonSav)
 				SaveData();
