@@ -62,7 +62,6 @@ namespace AxVSFlex8L
         public void set_Cell(VSFlex8L.CellPropertySettings setting, int r1, int c1, int r2, int c2, object value)
         {
             string text = Convert.ToString(value);
-            string[] pieces = text.Split('\t');
             for (int r = r1; r <= r2; r++)
                 for (int c = c1; c <= c2; c++)
                 {
@@ -76,11 +75,10 @@ namespace AxVSFlex8L
                             grid.Rows[r - 1].Cells[c].Style.ForeColor = color;
                         continue;
                     }
-                    string piece = c2 > c1 && c - c1 < pieces.Length ? pieces[c - c1] : text;
                     if (r == 0)
-                        grid.Columns[c].HeaderText = piece;
+                        grid.Columns[c].HeaderText = text;
                     else
-                        grid.Rows[r - 1].Cells[c].Value = piece;
+                        grid.Rows[r - 1].Cells[c].Value = text;
                 }
         }
 

@@ -113,17 +113,11 @@ namespace Renlera.AAMS.UI
 
                 #region 设置表头
 
-                string strHead = "";
                 for (int j = 0; j < dataTable.Columns.Count; j++)
                 {
-                    strHead += dataTable.Columns[j].ColumnName.ToString();
-                    strHead += "\t";
+                    paramFlexGrid.set_Cell(VSFlex8L.CellPropertySettings.flexcpText, 0, j, 0, j,
+                                           dataTable.Columns[j].ColumnName.ToString());
                 }
-
-                // The header is set in one call on row 0. The tab-separated string is spread
-                // across columns 0..Cols-1.
-                paramFlexGrid.set_Cell(VSFlex8L.CellPropertySettings.flexcpText, 0, 0, 0, dataTable.Columns.Count - 1,
-                                       strHead);
 
                 #endregion 设置表头
 
