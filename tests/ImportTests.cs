@@ -71,7 +71,7 @@ public class ImportTests : TaxWindow
         string refused = "";
         WriteItems("<Item><Part_no>P1003</Part_no><G_qty>2</G_qty><Dec_price>900</Dec_price><Note/></Item>"
             + "<Item><Part_no>P1002</Part_no><G_qty>1</G_qty><Dec_price>12000</Dec_price><Note/></Item>");
-        Assert.Equal("", Import(xmlFile, delegate(Form f) { refused = f.Controls[0].Text; f.Close(); }));
+        Assert.Equal("数据校验中...|", Import(xmlFile, delegate(Form f) { refused = f.Controls[0].Text; f.Close(); }));
         Assert.Equal("零部件: P1002 已存在于清单中\r\n", refused);
 
         Assert.Equal("P1002;", Column(tax.dataTableListBeforeMerger, "Part_no"));

@@ -262,8 +262,7 @@ namespace Renlera.AAMS.UI
                 if (SaveData())
                 {
                     // Setting DialogResult closes a modal form. This only happens when SaveData
-                    // returns true, and SaveData also returns true when the remote import reports
-                    // failure.
+                    // returns true, that is when the remote import succeeded.
                     this.DialogResult = DialogResult.OK;
                 }
             }
@@ -344,9 +343,8 @@ namespace Renlera.AAMS.UI
                 catch (Exception e)
                 {
                     MessageBox.Show("判断零部件编号是否在此车型中时出错！" + e.ToString());    //不继续执行
-                    // A lookup failure stops the whole loop. The remaining rows go unchecked, and
-                    // their taxList slots stay null.
-                    break;
+                    // A lookup failure stops the import; nothing is submitted.
+                    return false;
                 }
 
                 //数据校验
@@ -417,6 +415,7 @@ namespace Renlera.AAMS.UI
                 ShowMessage frmShowMessage = new ShowMessage(result);
                 frmShowMessage.ShowDialog();
                 frmShowMessage.Dispose();
+                return false;
             }
             return true;
         }
