@@ -291,8 +291,7 @@ namespace Renlera.AAMS.Ctrl
             sb.Append(dr_Tax["Have_pay"].ToString());
             sb.Append(dr_Tax["Note"].ToString());
 
-            myIAAMSTax.dataTableListBeforeMerger.Select("", "List_g_no");
-            foreach (DataRow dr in myIAAMSTax.dataTableListBeforeMerger.Rows)
+            foreach (DataRow dr in myIAAMSTax.dataTableListBeforeMerger.Select("", "List_g_no"))
             {
                 sb.Append(dr["List_g_no"].ToString());
                 sb.Append(dr["Code_t_s"].ToString());
@@ -536,6 +535,11 @@ namespace Renlera.AAMS.Ctrl
         /// <returns></returns>
         public string caculateRef_value_import(string ems_no, string rec_id, string code_t_s, string g_qty, string part_no)
         {
+            if (double.Parse(g_qty) <= 0)
+            {
+                return "0";
+            }
+
             double g_qty_num = double.Parse(g_qty);
             double tax_qty = g_qty_num;
             double sum = 0;
