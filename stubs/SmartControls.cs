@@ -9,13 +9,10 @@ using Renlera.Common.Data;
 
 namespace Renlera.Common.SmartControl
 {
-    /// <summary>The files use two names for each state; each pair is one value.</summary>
     public enum ControlState
     {
         Normal = 0,
-        NORMAL = 0,
-        Error = 1,
-        Erroristate = 1
+        Error = 1
     }
 
     public class scTextBox : TextBox

@@ -800,7 +800,7 @@ namespace Renlera.AAMS.Ctrl
                 if (ctrl.GetType() == typeof(Renlera.Common.SmartControl.scTextBox)
                    || ctrl.GetType().IsSubclassOf(typeof(Renlera.Common.SmartControl.scTextBox)))
                 {
-                    if (((Renlera.Common.SmartControl.scTextBox)ctrl).State == Renlera.Common.SmartControl.ControlState.Erroristate)
+                    if (((Renlera.Common.SmartControl.scTextBox)ctrl).State == Renlera.Common.SmartControl.ControlState.Error)
                     {
                         ctrl.Focus();
                         MessageBox.Show("界面上有不合法数据，请改正");

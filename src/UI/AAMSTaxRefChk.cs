@@ -136,7 +136,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxPART_SOURCE.ShowErrCode = true;
 			this.textBoxPART_SOURCE.ShowPopupWin = true;
 			this.textBoxPART_SOURCE.Size = new System.Drawing.Size(104, 18);
-			this.textBoxPART_SOURCE.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxPART_SOURCE.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxPART_SOURCE.TabIndex = 56;
 			this.textBoxPART_SOURCE.Text = "";
 			this.textBoxPART_SOURCE.UpDownChangeFocus = true;
@@ -183,7 +183,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxPART_NO.Name = "textBoxPART_NO";
 			this.textBoxPART_NO.ReadOnly = true;
 			this.textBoxPART_NO.Size = new System.Drawing.Size(104, 18);
-			this.textBoxPART_NO.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxPART_NO.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxPART_NO.TabIndex = 50;
 			this.textBoxPART_NO.Text = "";
 			this.textBoxPART_NO.UpDownChangeFocus = true;
@@ -206,7 +206,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxMODEL_CN.Name = "textBoxMODEL_CN";
 			this.textBoxMODEL_CN.ReadOnly = true;
 			this.textBoxMODEL_CN.Size = new System.Drawing.Size(88, 18);
-			this.textBoxMODEL_CN.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxMODEL_CN.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxMODEL_CN.TabIndex = 46;
 			this.textBoxMODEL_CN.Text = "";
 			this.textBoxMODEL_CN.UpDownChangeFocus = true;
@@ -244,7 +244,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxCHK_RMB_PRICE.Name = "textBoxCHK_RMB_PRICE";
 			this.textBoxCHK_RMB_PRICE.ReadOnly = true;
 			this.textBoxCHK_RMB_PRICE.Size = new System.Drawing.Size(107, 18);
-			this.textBoxCHK_RMB_PRICE.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxCHK_RMB_PRICE.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxCHK_RMB_PRICE.TabIndex = 54;
 			this.textBoxCHK_RMB_PRICE.Text = "";
 			this.textBoxCHK_RMB_PRICE.UpDownChangeFocus = true;
@@ -291,7 +291,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxG_NAME.Name = "textBoxG_NAME";
 			this.textBoxG_NAME.ReadOnly = true;
 			this.textBoxG_NAME.Size = new System.Drawing.Size(88, 18);
-			this.textBoxG_NAME.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxG_NAME.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxG_NAME.TabIndex = 52;
 			this.textBoxG_NAME.Text = "";
 			this.textBoxG_NAME.UpDownChangeFocus = true;
@@ -314,7 +314,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxCHK_FIN_DATE.Name = "textBoxCHK_FIN_DATE";
 			this.textBoxCHK_FIN_DATE.ReadOnly = true;
 			this.textBoxCHK_FIN_DATE.Size = new System.Drawing.Size(107, 18);
-			this.textBoxCHK_FIN_DATE.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxCHK_FIN_DATE.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxCHK_FIN_DATE.TabIndex = 48;
 			this.textBoxCHK_FIN_DATE.Text = "";
 			this.textBoxCHK_FIN_DATE.UpDownChangeFocus = true;
@@ -350,7 +350,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxS_MODEL_ID.Name = "textBoxS_MODEL_ID";
 			this.textBoxS_MODEL_ID.ReadOnly = true;
 			this.textBoxS_MODEL_ID.Size = new System.Drawing.Size(104, 18);
-			this.textBoxS_MODEL_ID.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxS_MODEL_ID.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxS_MODEL_ID.TabIndex = 44;
 			this.textBoxS_MODEL_ID.Text = "";
 			this.textBoxS_MODEL_ID.UpDownChangeFocus = true;
@@ -397,7 +397,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxSEQ_NO.Name = "textBoxSEQ_NO";
 			this.textBoxSEQ_NO.ReadOnly = true;
 			this.textBoxSEQ_NO.Size = new System.Drawing.Size(88, 18);
-			this.textBoxSEQ_NO.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxSEQ_NO.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxSEQ_NO.TabIndex = 40;
 			this.textBoxSEQ_NO.Text = "";
 			this.textBoxSEQ_NO.UpDownChangeFocus = true;
@@ -420,7 +420,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxDECLARE_DATE.Name = "textBoxDECLARE_DATE";
 			this.textBoxDECLARE_DATE.ReadOnly = true;
 			this.textBoxDECLARE_DATE.Size = new System.Drawing.Size(107, 18);
-			this.textBoxDECLARE_DATE.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxDECLARE_DATE.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxDECLARE_DATE.TabIndex = 42;
 			this.textBoxDECLARE_DATE.Text = "";
 			this.textBoxDECLARE_DATE.UpDownChangeFocus = true;
@@ -451,7 +451,7 @@ namespace Renlera.AAMS.UI
 			this.textBoxIS_SET.ShowErrCode = true;
 			this.textBoxIS_SET.ShowPopupWin = true;
 			this.textBoxIS_SET.Size = new System.Drawing.Size(409, 18);
-			this.textBoxIS_SET.State = Renlera.Common.SmartControl.ControlState.NORMAL;
+			this.textBoxIS_SET.State = Renlera.Common.SmartControl.ControlState.Normal;
 			this.textBoxIS_SET.TabIndex = 58;
 			this.textBoxIS_SET.Text = "";
 			this.textBoxIS_SET.UpDownChangeFocus = true;
