@@ -377,7 +377,7 @@ namespace Renlera.AAMS.Ctrl
                 }
             }
             //与服务器交互数据
-            myIAAMSTax.textBoxSEQ_NO.Text = AAMSAccessRemote.SaveData(p_iType, (IDataEntity)m_dataEntity);
+            myIAAMSTax.textBoxSEQ_NO.Text = AAMSAccessRemote.SaveData(p_iType, m_dataEntity);
             if (((AAMSTaxUI)p_baseControl).dataTableTaxHd.Rows.Count == 0)
             {
                 ((AAMSTaxUI)p_baseControl).dataTableTaxHd.Rows.Add(((AAMSTaxUI)p_baseControl).dataTableTaxHd.NewRow());
@@ -509,7 +509,7 @@ namespace Renlera.AAMS.Ctrl
             }
 
             tax_entity.Rec_id = recId;
-            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, tax_entity);
             return dataTable;
         }
 
@@ -524,7 +524,7 @@ namespace Renlera.AAMS.Ctrl
             tax_entity.List_type = "-114";
             tax_entity.Code_t_s = code_t_s;
 
-            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, tax_entity);
 
             return dataTable;
         }
@@ -552,7 +552,7 @@ namespace Renlera.AAMS.Ctrl
             tax_entity.Code_t_s = code_t_s;
             tax_entity.S_model_id = part_no;
 
-            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, tax_entity);
 
             foreach (DataRow dr in dataTable[0].Rows)
             {
@@ -574,7 +574,7 @@ namespace Renlera.AAMS.Ctrl
             }
 
             tax_entity.List_type = "-113";
-            DataTable[] dataTable1 = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable1 = AAMSAccessRemote.SearchData(41, tax_entity);
 
             
 
@@ -639,7 +639,7 @@ namespace Renlera.AAMS.Ctrl
             refBill.Columns.Add("cif_price");
             refBill.Columns.Add("tax_qty");
             refBill.Columns.Add("tax_price");
-            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, tax_entity);
             DataRow mydr;
             if (dataTable[0].Rows.Count > 0)
             {
@@ -722,7 +722,7 @@ namespace Renlera.AAMS.Ctrl
             tax_entity.S_model_id = part_no;
             tax_entity.Chk_id = chk_id;
 
-            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, tax_entity);
 
             if (dataTable == null || dataTable[0] == null  || dataTable[0].Rows.Count == 0)
             {
@@ -741,7 +741,7 @@ namespace Renlera.AAMS.Ctrl
             tax_entity.S_model_id = part_no;
             tax_entity.Chk_id = chk_id;
 
-            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, (IDataEntity)tax_entity);
+            DataTable[] dataTable = AAMSAccessRemote.SearchData(41, tax_entity);
 
             if (dataTable == null || dataTable[0] == null)
             {
@@ -792,8 +792,8 @@ namespace Renlera.AAMS.Ctrl
         {
 
             AAMSTaxUI tax = (AAMSTaxUI)p_baseControl;
-            AAMSTaxHdUI myIAAMSTax = (AAMSTaxHdUI)tax.aamsTaxHdUI;
-            AAMSTaxListUI myIAAMSTaxList = (AAMSTaxListUI)tax.aamsTaxListUI;
+            AAMSTaxHdUI myIAAMSTax = tax.aamsTaxHdUI;
+            AAMSTaxListUI myIAAMSTaxList = tax.aamsTaxListUI;
 
             foreach (Control ctrl in myIAAMSTax.Controls)
             {
@@ -808,12 +808,12 @@ namespace Renlera.AAMS.Ctrl
                     }
 
 
-                    string tempStr = ((Renlera.Common.SmartControl.scTextBox)ctrl).Text;
+                    string tempStr = ctrl.Text;
                     if (tempStr.IndexOf("\n") != -1)
                     {
-                        ((Renlera.Common.SmartControl.scTextBox)ctrl).Text = tempStr.Replace("\n", "");
+                        ctrl.Text = tempStr.Replace("\n", "");
                     }
-                    ((Renlera.Common.SmartControl.scTextBox)ctrl).Text = ((Renlera.Common.SmartControl.scTextBox)ctrl).Text.Trim();
+                    ctrl.Text = ctrl.Text.Trim();
                 }
             }
 
@@ -840,7 +840,7 @@ namespace Renlera.AAMS.Ctrl
             {
 
                 string errMsg = string.Empty;
-                if (!AAMSAccessRemote.RebuildTaxList((IDataEntity)m_dataEntity, ref errMsg))
+                if (!AAMSAccessRemote.RebuildTaxList(m_dataEntity, ref errMsg))
                 {
                     MessageBox.Show(errMsg);
                     return false;

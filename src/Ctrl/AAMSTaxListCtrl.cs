@@ -37,7 +37,7 @@ namespace Renlera.AAMS.Ctrl
             listEntity = new TaxListEntity();
             // The sequence number comes from the header area, and all other fields come from the
             // item area.
-            listEntity.Seq_no = (uiTaxHd.textBoxSEQ_NO).Text;
+            listEntity.Seq_no = uiTaxHd.textBoxSEQ_NO.Text;
             listEntity.List_g_no = uiTaxList.textBoxLIST_G_NO.Text;
             listEntity.Code_t_s = uiTaxList.textBoxCODE_T_S.Text;
             listEntity.Part_no = uiTaxList.textBoxPART_NO.Text;
@@ -72,17 +72,17 @@ namespace Renlera.AAMS.Ctrl
         public void switchListControl(AAMSTaxListUI listUI)
         {
             //归并前
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxLIST_G_NO,false);
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxCODE_T_S,false);
+            ClientCommMethod.Switch_Control(listUI.textBoxLIST_G_NO,false);
+            ClientCommMethod.Switch_Control(listUI.textBoxCODE_T_S,false);
             // Only part number, quantity, declared price and note are switched with true. All
             // other fields get false.
             ClientCommMethod.Switch_Control(listUI.textBoxPART_NO,true);
             ClientCommMethod.Switch_Control(listUI.textBoxG_NAME,false);
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxG_QTY,true);
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxG_UNIT,false);
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxDEC_PRICE,true);
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxREF_VALUE,false);
-            ClientCommMethod.Switch_Control((scTextBox)listUI.textBoxORIGIN_COUNTRY,false);
+            ClientCommMethod.Switch_Control(listUI.textBoxG_QTY,true);
+            ClientCommMethod.Switch_Control(listUI.textBoxG_UNIT,false);
+            ClientCommMethod.Switch_Control(listUI.textBoxDEC_PRICE,true);
+            ClientCommMethod.Switch_Control(listUI.textBoxREF_VALUE,false);
+            ClientCommMethod.Switch_Control(listUI.textBoxORIGIN_COUNTRY,false);
             ClientCommMethod.Switch_Control(listUI.textBoxG_NO,false);
             ClientCommMethod.Switch_Control(listUI.textBoxITEM_NO,false);
             //归并后
@@ -400,10 +400,10 @@ namespace Renlera.AAMS.Ctrl
                     {
                         // Line breaks are removed and the text is trimmed, so "AB\n " becomes
                         // "AB".
-                        stemp = ((scTextBox)control).Text;
+                        stemp = control.Text;
                         if( stemp.IndexOf("\n") != -1 )
-                            ((scTextBox)control).Text = stemp.Replace("\n", "");
-                        ((scTextBox)control).Text = ((scTextBox)control).Text.Trim();
+                            control.Text = stemp.Replace("\n", "");
+                        control.Text = control.Text.Trim();
                     }
                 }
             }

@@ -31,7 +31,7 @@ namespace Renlera.AAMS.UI
             this.FillFlexGrid(paramDatatable, axVSFlexGrid1);
             // Sizes every column to its content after filling. The constructor ignores the fill
             // result, so an empty table shows the designer's blank grid.
-            this.axVSFlexGrid1.AutoSize((int) 0, axVSFlexGrid1.Cols - 1, false, (int) 0);
+            this.axVSFlexGrid1.AutoSize(0, axVSFlexGrid1.Cols - 1, false, 0);
             axVSFlexGrid1.Show();
         }
 
@@ -116,7 +116,7 @@ namespace Renlera.AAMS.UI
                 for (int j = 0; j < dataTable.Columns.Count; j++)
                 {
                     paramFlexGrid.set_Cell(VSFlex8L.CellPropertySettings.flexcpText, 0, j, 0, j,
-                                           dataTable.Columns[j].ColumnName.ToString());
+                                           dataTable.Columns[j].ColumnName);
                 }
 
                 #endregion 设置表头
