@@ -595,13 +595,13 @@ namespace Renlera.AAMS.Ctrl
             return tax_qty == 0 ? Math.Round(sum / g_qty_num, 4).ToString() : "ERROR";
         }
 
-        public void ViewRefBill( BaseUserControl p_baseContorl,Form dlg)
+        public void ViewRefBill( BaseUserControl p_baseControl,Form dlg)
         {
             DataGrid grid = new DataGrid();
             grid.Dock = DockStyle.Fill;
             grid.ReadOnly = true;
             grid.CaptionText = "参考价计算所用库存";
-            grid.DataSource = ((AAMSTaxUI)p_baseContorl).dataTableRefBill;
+            grid.DataSource = ((AAMSTaxUI)p_baseControl).dataTableRefBill;
             dlg.Text = "参考价来源";
             dlg.ClientSize = new System.Drawing.Size(760, 240);
             dlg.StartPosition = FormStartPosition.CenterParent;
