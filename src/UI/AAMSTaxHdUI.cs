@@ -1055,8 +1055,7 @@ namespace Renlera.AAMS.UI
 		{
 			#region code&name同步变化，不输入name
 			Renlera.Common.SmartControl.scCodeTextBox tb1 = (Renlera.Common.SmartControl.scCodeTextBox)sender;
-			Renlera.Common.SmartControl.scTextBox tb2=null;
-			tb2=textBoxTRADE_NAME;
+			Renlera.Common.SmartControl.scTextBox tb2=textBoxTRADE_NAME;
 			if (tb2 != null)
 			{
 				// The typed text is taken as a company name only when it differs from the resolved
@@ -1075,8 +1074,7 @@ namespace Renlera.AAMS.UI
 		{
 			#region code&name同步变化，不输入name
 			Renlera.Common.SmartControl.scCodeTextBox tb1 = (Renlera.Common.SmartControl.scCodeTextBox)sender;
-			Renlera.Common.SmartControl.scTextBox tb2=null;
-			tb2=textBoxPAYER_NAME;
+			Renlera.Common.SmartControl.scTextBox tb2=textBoxPAYER_NAME;
 			if (tb2 != null)
 			{
 				// Same rule as the trading company: text that is not the Code moves to the payer
@@ -1092,8 +1090,7 @@ namespace Renlera.AAMS.UI
 		{
 			#region code&name同步变化，不输入name
 			Renlera.Common.SmartControl.scCodeTextBox tb1 = (Renlera.Common.SmartControl.scCodeTextBox)sender;
-			Renlera.Common.SmartControl.scTextBox tb2=null;
-			tb2=textBoxOWNER_NAME;
+			Renlera.Common.SmartControl.scTextBox tb2=textBoxOWNER_NAME;
 			if (tb2 != null)
 			{
 				// Same rule for the receiving company: the typed text goes to the owner name box

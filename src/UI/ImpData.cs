@@ -369,8 +369,6 @@ namespace Renlera.AAMS.UI
                     }
                     else
                     {
-                        // dr here is the matching model-list row, not the imported row.
-                        string strGtype = dr["Part_source"].ToString();
                         taxList[i] = t;
                         if (strError != "")
                         {
@@ -464,9 +462,6 @@ namespace Renlera.AAMS.UI
                         return false;
                 }
 
-                if (dr.Length > 1)
-                    return false;
-
             }
             catch (Exception e)
             {
@@ -498,8 +493,7 @@ namespace Renlera.AAMS.UI
                 taxList[i].Seq_no = this.taxUI.aamsTaxHdUI.textBoxSEQ_NO.Text;
                 taxList[i].List_g_no = Seq_No.ToString();
 
-                object[] returnValue = null;
-                returnValue = aamsTaxListCtrl.newMerge(this.taxUI.dataTableListBeforeMerger, this.taxUI.dataTableListAfterMerger, taxList[i]);
+                object[] returnValue = aamsTaxListCtrl.newMerge(this.taxUI.dataTableListBeforeMerger, this.taxUI.dataTableListAfterMerger, taxList[i]);
                 // newMerge returns a bool success flag at index 0. The first failure stops
                 // merging, so the parts before it stay merged.
                 if (!(bool)returnValue[0])
