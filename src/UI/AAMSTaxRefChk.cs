@@ -14,22 +14,18 @@ namespace Renlera.AAMS.UI
 	public class AAMSTaxRefChk : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Button buttonOK;
-		/// <summary>
-		/// The label field names do not match the captions they show; go by the Text each one sets
-		/// in InitializeComponent.
-		/// </summary>
-		public System.Windows.Forms.Label labelREC_ID;
+		public System.Windows.Forms.Label labelDECLARE_DATE;
 		public Renlera.Common.SmartControl.scCodeTextBox textBoxPART_SOURCE;
-		public System.Windows.Forms.Label labelUSE_TO;
-		public System.Windows.Forms.Label labelCODE_T_S;
-		public System.Windows.Forms.Label labelCHK_RESULT;
-		public System.Windows.Forms.Label labelEMS_NO;
-		public System.Windows.Forms.Label labelSET_COUNT;
-		public System.Windows.Forms.Label labelCUT_MODE;
-		public System.Windows.Forms.Label labelCHK_ID;
+		public System.Windows.Forms.Label labelIS_SET;
+		public System.Windows.Forms.Label labelPART_SOURCE;
+		public System.Windows.Forms.Label labelPART_NO;
+		public System.Windows.Forms.Label labelMODEL_CN;
+		public System.Windows.Forms.Label labelCHK_RMB_PRICE;
+		public System.Windows.Forms.Label labelG_NAME;
+		public System.Windows.Forms.Label labelCHK_FIN_DATE;
 		public Renlera.Common.SmartControl.scTextBox textBoxS_MODEL_ID;
 		public System.Windows.Forms.Label labelS_MODEL_ID;
-		public System.Windows.Forms.Label labelLIST_TYPE;
+		public System.Windows.Forms.Label labelSEQ_NO;
 		public Renlera.Common.SmartControl.scTextBox textBoxPART_NO;
 		public Renlera.Common.SmartControl.scTextBox textBoxMODEL_CN;
 		public Renlera.Common.SmartControl.scDateTextBox textBoxCHK_FIN_DATE;
@@ -59,23 +55,23 @@ namespace Renlera.AAMS.UI
 		private void InitializeComponent()
 		{
 			this.buttonOK = new System.Windows.Forms.Button();
-			this.labelREC_ID = new System.Windows.Forms.Label();
-			this.labelUSE_TO = new System.Windows.Forms.Label();
+			this.labelDECLARE_DATE = new System.Windows.Forms.Label();
+			this.labelIS_SET = new System.Windows.Forms.Label();
 			this.textBoxPART_SOURCE = new Renlera.Common.SmartControl.scCodeTextBox();
-			this.labelCODE_T_S = new System.Windows.Forms.Label();
-			this.labelCHK_RESULT = new System.Windows.Forms.Label();
+			this.labelPART_SOURCE = new System.Windows.Forms.Label();
+			this.labelPART_NO = new System.Windows.Forms.Label();
 			this.textBoxPART_NO = new Renlera.Common.SmartControl.scTextBox();
 			this.textBoxMODEL_CN = new Renlera.Common.SmartControl.scTextBox();
-			this.labelEMS_NO = new System.Windows.Forms.Label();
+			this.labelMODEL_CN = new System.Windows.Forms.Label();
 			this.textBoxCHK_RMB_PRICE = new Renlera.Common.SmartControl.scNumberTextBox();
-			this.labelSET_COUNT = new System.Windows.Forms.Label();
-			this.labelCUT_MODE = new System.Windows.Forms.Label();
+			this.labelCHK_RMB_PRICE = new System.Windows.Forms.Label();
+			this.labelG_NAME = new System.Windows.Forms.Label();
 			this.textBoxG_NAME = new Renlera.Common.SmartControl.scTextBox();
 			this.textBoxCHK_FIN_DATE = new Renlera.Common.SmartControl.scDateTextBox();
-			this.labelCHK_ID = new System.Windows.Forms.Label();
+			this.labelCHK_FIN_DATE = new System.Windows.Forms.Label();
 			this.textBoxS_MODEL_ID = new Renlera.Common.SmartControl.scTextBox();
 			this.labelS_MODEL_ID = new System.Windows.Forms.Label();
-			this.labelLIST_TYPE = new System.Windows.Forms.Label();
+			this.labelSEQ_NO = new System.Windows.Forms.Label();
 			this.textBoxSEQ_NO = new Renlera.Common.SmartControl.scTextBox();
 			this.textBoxDECLARE_DATE = new Renlera.Common.SmartControl.scDateTextBox();
 			this.textBoxIS_SET = new Renlera.Common.SmartControl.scCodeTextBox();
@@ -89,28 +85,28 @@ namespace Renlera.AAMS.UI
 			this.buttonOK.Text = "确定";
 			this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
 			// 
-			// labelREC_ID
+			// labelDECLARE_DATE
 			// 
-			this.labelREC_ID.BackColor = System.Drawing.SystemColors.Control;
-			this.labelREC_ID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelREC_ID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelREC_ID.Location = new System.Drawing.Point(191, 32);
-			this.labelREC_ID.Name = "labelREC_ID";
-			this.labelREC_ID.Size = new System.Drawing.Size(128, 18);
-			this.labelREC_ID.TabIndex = 41;
-			this.labelREC_ID.Text = "申请时间";
-			this.labelREC_ID.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelDECLARE_DATE.BackColor = System.Drawing.SystemColors.Control;
+			this.labelDECLARE_DATE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelDECLARE_DATE.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelDECLARE_DATE.Location = new System.Drawing.Point(191, 32);
+			this.labelDECLARE_DATE.Name = "labelDECLARE_DATE";
+			this.labelDECLARE_DATE.Size = new System.Drawing.Size(128, 18);
+			this.labelDECLARE_DATE.TabIndex = 41;
+			this.labelDECLARE_DATE.Text = "申请时间";
+			this.labelDECLARE_DATE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// labelUSE_TO
+			// labelIS_SET
 			// 
-			this.labelUSE_TO.BackColor = System.Drawing.SystemColors.Control;
-			this.labelUSE_TO.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelUSE_TO.Location = new System.Drawing.Point(24, 83);
-			this.labelUSE_TO.Name = "labelUSE_TO";
-			this.labelUSE_TO.Size = new System.Drawing.Size(168, 18);
-			this.labelUSE_TO.TabIndex = 57;
-			this.labelUSE_TO.Text = "是否构成总成特征";
-			this.labelUSE_TO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelIS_SET.BackColor = System.Drawing.SystemColors.Control;
+			this.labelIS_SET.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelIS_SET.Location = new System.Drawing.Point(24, 83);
+			this.labelIS_SET.Name = "labelIS_SET";
+			this.labelIS_SET.Size = new System.Drawing.Size(168, 18);
+			this.labelIS_SET.TabIndex = 57;
+			this.labelIS_SET.Text = "是否构成总成特征";
+			this.labelIS_SET.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// textBoxPART_SOURCE
 			// 
@@ -142,29 +138,29 @@ namespace Renlera.AAMS.UI
 			this.textBoxPART_SOURCE.UpDownChangeFocus = true;
 			this.textBoxPART_SOURCE.WarningBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(192)));
 			// 
-			// labelCODE_T_S
+			// labelPART_SOURCE
 			// 
-			this.labelCODE_T_S.BackColor = System.Drawing.SystemColors.Control;
-			this.labelCODE_T_S.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelCODE_T_S.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelCODE_T_S.Location = new System.Drawing.Point(424, 66);
-			this.labelCODE_T_S.Name = "labelCODE_T_S";
-			this.labelCODE_T_S.Size = new System.Drawing.Size(73, 18);
-			this.labelCODE_T_S.TabIndex = 55;
-			this.labelCODE_T_S.Text = "采购类型";
-			this.labelCODE_T_S.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelPART_SOURCE.BackColor = System.Drawing.SystemColors.Control;
+			this.labelPART_SOURCE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelPART_SOURCE.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelPART_SOURCE.Location = new System.Drawing.Point(424, 66);
+			this.labelPART_SOURCE.Name = "labelPART_SOURCE";
+			this.labelPART_SOURCE.Size = new System.Drawing.Size(73, 18);
+			this.labelPART_SOURCE.TabIndex = 55;
+			this.labelPART_SOURCE.Text = "采购类型";
+			this.labelPART_SOURCE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// labelCHK_RESULT
+			// labelPART_NO
 			// 
-			this.labelCHK_RESULT.BackColor = System.Drawing.SystemColors.Control;
-			this.labelCHK_RESULT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelCHK_RESULT.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelCHK_RESULT.Location = new System.Drawing.Point(424, 49);
-			this.labelCHK_RESULT.Name = "labelCHK_RESULT";
-			this.labelCHK_RESULT.Size = new System.Drawing.Size(73, 18);
-			this.labelCHK_RESULT.TabIndex = 49;
-			this.labelCHK_RESULT.Text = "零部件编号";
-			this.labelCHK_RESULT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelPART_NO.BackColor = System.Drawing.SystemColors.Control;
+			this.labelPART_NO.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelPART_NO.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelPART_NO.Location = new System.Drawing.Point(424, 49);
+			this.labelPART_NO.Name = "labelPART_NO";
+			this.labelPART_NO.Size = new System.Drawing.Size(73, 18);
+			this.labelPART_NO.TabIndex = 49;
+			this.labelPART_NO.Text = "零部件编号";
+			this.labelPART_NO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// textBoxPART_NO
 			// 
@@ -212,17 +208,17 @@ namespace Renlera.AAMS.UI
 			this.textBoxMODEL_CN.UpDownChangeFocus = true;
 			this.textBoxMODEL_CN.WarningBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(192)));
 			// 
-			// labelEMS_NO
+			// labelMODEL_CN
 			// 
-			this.labelEMS_NO.BackColor = System.Drawing.SystemColors.Control;
-			this.labelEMS_NO.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelEMS_NO.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelEMS_NO.Location = new System.Drawing.Point(24, 49);
-			this.labelEMS_NO.Name = "labelEMS_NO";
-			this.labelEMS_NO.Size = new System.Drawing.Size(81, 18);
-			this.labelEMS_NO.TabIndex = 45;
-			this.labelEMS_NO.Text = "车型名称";
-			this.labelEMS_NO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelMODEL_CN.BackColor = System.Drawing.SystemColors.Control;
+			this.labelMODEL_CN.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelMODEL_CN.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelMODEL_CN.Location = new System.Drawing.Point(24, 49);
+			this.labelMODEL_CN.Name = "labelMODEL_CN";
+			this.labelMODEL_CN.Size = new System.Drawing.Size(81, 18);
+			this.labelMODEL_CN.TabIndex = 45;
+			this.labelMODEL_CN.Text = "车型名称";
+			this.labelMODEL_CN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// textBoxCHK_RMB_PRICE
 			// 
@@ -250,29 +246,29 @@ namespace Renlera.AAMS.UI
 			this.textBoxCHK_RMB_PRICE.UpDownChangeFocus = true;
 			this.textBoxCHK_RMB_PRICE.WarningBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(192)));
 			// 
-			// labelSET_COUNT
+			// labelCHK_RMB_PRICE
 			// 
-			this.labelSET_COUNT.BackColor = System.Drawing.SystemColors.Control;
-			this.labelSET_COUNT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelSET_COUNT.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelSET_COUNT.Location = new System.Drawing.Point(191, 66);
-			this.labelSET_COUNT.Name = "labelSET_COUNT";
-			this.labelSET_COUNT.Size = new System.Drawing.Size(128, 18);
-			this.labelSET_COUNT.TabIndex = 53;
-			this.labelSET_COUNT.Text = "进口成分价格";
-			this.labelSET_COUNT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelCHK_RMB_PRICE.BackColor = System.Drawing.SystemColors.Control;
+			this.labelCHK_RMB_PRICE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelCHK_RMB_PRICE.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelCHK_RMB_PRICE.Location = new System.Drawing.Point(191, 66);
+			this.labelCHK_RMB_PRICE.Name = "labelCHK_RMB_PRICE";
+			this.labelCHK_RMB_PRICE.Size = new System.Drawing.Size(128, 18);
+			this.labelCHK_RMB_PRICE.TabIndex = 53;
+			this.labelCHK_RMB_PRICE.Text = "进口成分价格";
+			this.labelCHK_RMB_PRICE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// labelCUT_MODE
+			// labelG_NAME
 			// 
-			this.labelCUT_MODE.BackColor = System.Drawing.SystemColors.Control;
-			this.labelCUT_MODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelCUT_MODE.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelCUT_MODE.Location = new System.Drawing.Point(24, 66);
-			this.labelCUT_MODE.Name = "labelCUT_MODE";
-			this.labelCUT_MODE.Size = new System.Drawing.Size(81, 18);
-			this.labelCUT_MODE.TabIndex = 51;
-			this.labelCUT_MODE.Text = "零部件名称";
-			this.labelCUT_MODE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelG_NAME.BackColor = System.Drawing.SystemColors.Control;
+			this.labelG_NAME.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelG_NAME.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelG_NAME.Location = new System.Drawing.Point(24, 66);
+			this.labelG_NAME.Name = "labelG_NAME";
+			this.labelG_NAME.Size = new System.Drawing.Size(81, 18);
+			this.labelG_NAME.TabIndex = 51;
+			this.labelG_NAME.Text = "零部件名称";
+			this.labelG_NAME.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// textBoxG_NAME
 			// 
@@ -321,17 +317,17 @@ namespace Renlera.AAMS.UI
 			this.textBoxCHK_FIN_DATE.Value = null;
 			this.textBoxCHK_FIN_DATE.WarningBackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(192)));
 			// 
-			// labelCHK_ID
+			// labelCHK_FIN_DATE
 			// 
-			this.labelCHK_ID.BackColor = System.Drawing.SystemColors.Control;
-			this.labelCHK_ID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelCHK_ID.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelCHK_ID.Location = new System.Drawing.Point(191, 49);
-			this.labelCHK_ID.Name = "labelCHK_ID";
-			this.labelCHK_ID.Size = new System.Drawing.Size(130, 18);
-			this.labelCHK_ID.TabIndex = 47;
-			this.labelCHK_ID.Text = "核定（复审）完成时间";
-			this.labelCHK_ID.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelCHK_FIN_DATE.BackColor = System.Drawing.SystemColors.Control;
+			this.labelCHK_FIN_DATE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelCHK_FIN_DATE.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelCHK_FIN_DATE.Location = new System.Drawing.Point(191, 49);
+			this.labelCHK_FIN_DATE.Name = "labelCHK_FIN_DATE";
+			this.labelCHK_FIN_DATE.Size = new System.Drawing.Size(130, 18);
+			this.labelCHK_FIN_DATE.TabIndex = 47;
+			this.labelCHK_FIN_DATE.Text = "核定（复审）完成时间";
+			this.labelCHK_FIN_DATE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// textBoxS_MODEL_ID
 			// 
@@ -368,17 +364,17 @@ namespace Renlera.AAMS.UI
 			this.labelS_MODEL_ID.Text = "车型编号";
 			this.labelS_MODEL_ID.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// labelLIST_TYPE
+			// labelSEQ_NO
 			// 
-			this.labelLIST_TYPE.BackColor = System.Drawing.SystemColors.Control;
-			this.labelLIST_TYPE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.labelLIST_TYPE.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.labelLIST_TYPE.Location = new System.Drawing.Point(24, 32);
-			this.labelLIST_TYPE.Name = "labelLIST_TYPE";
-			this.labelLIST_TYPE.Size = new System.Drawing.Size(81, 18);
-			this.labelLIST_TYPE.TabIndex = 39;
-			this.labelLIST_TYPE.Text = "核定申请编号";
-			this.labelLIST_TYPE.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelSEQ_NO.BackColor = System.Drawing.SystemColors.Control;
+			this.labelSEQ_NO.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labelSEQ_NO.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.labelSEQ_NO.Location = new System.Drawing.Point(24, 32);
+			this.labelSEQ_NO.Name = "labelSEQ_NO";
+			this.labelSEQ_NO.Size = new System.Drawing.Size(81, 18);
+			this.labelSEQ_NO.TabIndex = 39;
+			this.labelSEQ_NO.Text = "核定申请编号";
+			this.labelSEQ_NO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// textBoxSEQ_NO
 			// 
@@ -464,23 +460,23 @@ namespace Renlera.AAMS.UI
 			this.BackColor = System.Drawing.SystemColors.Info;
 			this.ClientSize = new System.Drawing.Size(632, 183);
 			this.Controls.Add(this.textBoxIS_SET);
-			this.Controls.Add(this.labelREC_ID);
-			this.Controls.Add(this.labelUSE_TO);
+			this.Controls.Add(this.labelDECLARE_DATE);
+			this.Controls.Add(this.labelIS_SET);
 			this.Controls.Add(this.textBoxPART_SOURCE);
-			this.Controls.Add(this.labelCODE_T_S);
-			this.Controls.Add(this.labelCHK_RESULT);
+			this.Controls.Add(this.labelPART_SOURCE);
+			this.Controls.Add(this.labelPART_NO);
 			this.Controls.Add(this.textBoxPART_NO);
 			this.Controls.Add(this.textBoxMODEL_CN);
-			this.Controls.Add(this.labelEMS_NO);
+			this.Controls.Add(this.labelMODEL_CN);
 			this.Controls.Add(this.textBoxCHK_RMB_PRICE);
-			this.Controls.Add(this.labelSET_COUNT);
-			this.Controls.Add(this.labelCUT_MODE);
+			this.Controls.Add(this.labelCHK_RMB_PRICE);
+			this.Controls.Add(this.labelG_NAME);
 			this.Controls.Add(this.textBoxG_NAME);
 			this.Controls.Add(this.textBoxCHK_FIN_DATE);
-			this.Controls.Add(this.labelCHK_ID);
+			this.Controls.Add(this.labelCHK_FIN_DATE);
 			this.Controls.Add(this.textBoxS_MODEL_ID);
 			this.Controls.Add(this.labelS_MODEL_ID);
-			this.Controls.Add(this.labelLIST_TYPE);
+			this.Controls.Add(this.labelSEQ_NO);
 			this.Controls.Add(this.textBoxSEQ_NO);
 			this.Controls.Add(this.textBoxDECLARE_DATE);
 			this.Controls.Add(this.buttonOK);
